@@ -1,0 +1,1 @@
+JavaToNet.main(args);
